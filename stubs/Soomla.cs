@@ -1,0 +1,106 @@
+// Stand-in for the SOOMLA store plug-in (Soomla.Store): the catalogue types the game's store assets
+// build, each keeping what its constructor is given.
+using System.Collections.Generic;
+
+namespace Soomla.Store {
+
+  public interface IStoreAssets {
+    int GetVersion();
+    VirtualCurrency[] GetCurrencies();
+    VirtualGood[] GetGoods();
+    VirtualCurrencyPack[] GetCurrencyPacks();
+    VirtualCategory[] GetCategories();
+  }
+
+  public abstract class PurchaseType {
+  }
+
+  /// <summary>A price in real money, sold by the market under a product ID.</summary>
+  public class PurchaseWithMarket : PurchaseType {
+    public readonly string ProductId;
+    public readonly double Price;
+
+    public PurchaseWithMarket(string productId, double price) {
+      ProductId = productId;
+      Price = price;
+    }
+  }
+
+  /// <summary>A price paid in an amount of another virtual item, such as a currency.</summary>
+  public class PurchaseWithVirtualItem : PurchaseType {
+    public readonly string TargetItemId;
+    public readonly int Amount;
+
+    public PurchaseWithVirtualItem(string targetItemId, int amount) {
+      TargetItemId = targetItemId;
+      Amount = amount;
+    }
+  }
+
+  public class VirtualItem {
+    public readonly string Name;
+    public readonly string Description;
+    public readonly string ItemId;
+
+    public VirtualItem(string name, string description, string itemId) {
+      Name = name;
+      Description = description;
+      ItemId = itemId;
+    }
+  }
+
+  public class PurchasableVirtualItem : VirtualItem {
+    public readonly PurchaseType PurchaseType;
+
+    public PurchasableVirtualItem(string name, string description, string itemId, PurchaseType purchaseType)
+      : base(name, description, itemId) {
+      PurchaseType = purchaseType;
+    }
+  }
+
+  public class VirtualCurrency : VirtualItem {
+    public VirtualCurrency(string name, string description, string itemId) : base(name, description, itemId) {
+    }
+  }
+
+  public class VirtualCurrencyPack : PurchasableVirtualItem {
+    public readonly int CurrencyAmount;
+    public readonly string CurrencyItemId;
+
+    public VirtualCurrencyPack(string name, string description, string itemId, int currencyAmount, string currencyItemId, PurchaseType purchaseType)
+      : base(name, description, itemId, purchaseType) {
+      CurrencyAmount = currencyAmount;
+      CurrencyItemId = currencyItemId;
+    }
+  }
+
+  public abstract class VirtualGood : PurchasableVirtualItem {
+    protected VirtualGood(string name, string description, string itemId, PurchaseType purchaseType)
+      : base(name, description, itemId, purchaseType) {
+    }
+  }
+
+  /// <summary>A good bought again and again, one unit each time.</summary>
+  public class SingleUseVG : VirtualGood {
+    public SingleUseVG(string name, string description, string itemId, PurchaseType purchaseType)
+      : base(name, description, itemId, purchaseType) {
+    }
+  }
+
+  /// <summary>A good bought once and kept.</summary>
+  public class LifetimeVG : VirtualGood {
+    public LifetimeVG(string name, string description, string itemId, PurchaseType purchaseType)
+      : base(name, description, itemId, purchaseType) {
+    }
+  }
+
+  public class VirtualCategory {
+    public readonly string Name;
+    public readonly List<string> GoodItemIds;
+
+    public VirtualCategory(string name, List<string> goodItemIds) {
+      Name = name;
+      GoodItemIds = goodItemIds;
+    }
+  }
+}
