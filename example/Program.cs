@@ -7,6 +7,7 @@ using UnityEngine;
 
 public class Scene {
   public readonly ButtonListener listener;
+  public readonly ButtonPause buttonPause;
   private readonly List<GameObject> objects = new List<GameObject>();
   private readonly Dictionary<GameObject, bool> shown = new Dictionary<GameObject, bool>();
   private float shownTimeScale = Time.timeScale;
@@ -17,7 +18,7 @@ public class Scene {
 
   /// <summary>
   /// Builds the scene as Unity would load it: an object for each GameObject and UILabel field of
-  /// ButtonListener, named after the field, all active at first.
+  /// ButtonListener, named after the field, all active at first, and ButtonPause on buttonPause.
   /// </summary>
   public Scene(string name) {
     Application.loadedLevelName = name;
@@ -27,11 +28,14 @@ public class Scene {
       if (field.FieldType == typeof(UILabel)) field.SetValue(listener, Add(field.Name).AddComponent<UILabel>());
       if (field.FieldType == typeof(AudioClip)) field.SetValue(listener, new AudioClip { name = field.Name });
     }
+    buttonPause = listener.buttonPause.AddComponent<ButtonPause>();
+    buttonPause.buttonListener = listener;
   }
 
   public Scene Start() {
     Console.WriteLine("scene " + Application.loadedLevelName + " started");
     listener.gameObject.SendMessage("Start");
+    listener.buttonPause.SendMessage("Start");
     Report();
     return this;
   }

@@ -1676,6 +1676,13 @@ public class ButtonListener : MonoBehaviour {
         audio.PlayOneShot(audioClip);       
         break;                
 
+      case "NGUIPauseBtn":
+        PauseMenu.gameObject.SetActive(true);
+        pitcherFalse();
+        Time.timeScale = 0;
+        audio.PlayOneShot(audioClip);
+        break;
+
       case "NGUIResumeBtn":
         print("resumeTouch");
         ballBuyMenu.gameObject.SetActive(false); 

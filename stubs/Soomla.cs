@@ -1,6 +1,9 @@
 // Stand-in for the SOOMLA store plug-in (Soomla.Store): the catalogue types the game's store assets
-// build, each keeping what its constructor is given.
+// build, each keeping what its constructor is given, and the store that buys from that catalogue.
+// Balances live in PlayerPrefs; a real-money (market) purchase is always answered unpaid.
+using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace Soomla.Store {
 
@@ -101,6 +104,47 @@ namespace Soomla.Store {
     public VirtualCategory(string name, List<string> goodItemIds) {
       Name = name;
       GoodItemIds = goodItemIds;
+    }
+  }
+
+  public class InsufficientFundsException : Exception {
+    public InsufficientFundsException(string itemId) : base("Not enough " + itemId) {
+    }
+  }
+
+  public static class SoomlaStore {
+    internal static readonly Dictionary<string, PurchasableVirtualItem> items = new Dictionary<string, PurchasableVirtualItem>();
+
+    /// <summary>Keeps the catalogue's goods and currency packs by item ID.</summary>
+    public static void Initialize(IStoreAssets storeAssets) {
+      items.Clear();
+      foreach (VirtualGood good in storeAssets.GetGoods()) items[good.ItemId] = good;
+      foreach (VirtualCurrencyPack pack in storeAssets.GetCurrencyPacks()) items[pack.ItemId] = pack;
+    }
+  }
+
+  public static class StoreInventory {
+    private const string BALANCE_KEY = "soomla_balance_";
+
+    /// <summary>
+    /// Pays the item's price and adds one of it. A price in a virtual item is taken from that
+    /// item's balance, or refused with InsufficientFundsException when the balance is too small.
+    /// </summary>
+    public static void BuyItem(string itemId) {
+      PurchaseWithVirtualItem price = SoomlaStore.items[itemId].PurchaseType as PurchaseWithVirtualItem;
+      if (price == null) {
+        Console.WriteLine("market purchase of " + itemId + " unpaid");
+        return;
+      }
+      if (PlayerPrefs.GetInt(BALANCE_KEY + price.TargetItemId) < price.Amount) {
+        throw new InsufficientFundsException(price.TargetItemId);
+      }
+      GiveItem(price.TargetItemId, -price.Amount);
+      GiveItem(itemId, 1);
+    }
+
+    public static void GiveItem(string itemId, int amount) {
+      PlayerPrefs.SetInt(BALANCE_KEY + itemId, PlayerPrefs.GetInt(BALANCE_KEY + itemId) + amount);
     }
   }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using Soomla.Store;
+using Soomla.Store.Example;
 using UnityEngine;
 using Xunit;
 
@@ -61,6 +63,14 @@ public class ButtonListenerTests {
   }
 
   [Fact]
+  public void PauseShowsTheMenuHidesThePitcherAndStopsTime() {
+    Scene scene = Play(Scene.Load("Game"), "NGUIPauseBtn");
+    Assert.True(scene.listener.PauseMenu.activeSelf);
+    Assert.False(scene.listener.Pitcher.activeSelf);
+    Assert.Equal(0, Time.timeScale);
+  }
+
+  [Fact]
   public void BallPickerSelectsUnlockedBallsAndOpensTheShopOnLockedOnes() {
     Scene scene = Scene.Load("Game");
     ButtonListener l = scene.listener;
@@ -74,6 +84,7 @@ public class ButtonListenerTests {
     Time.timeScale = 0;
     Play(scene, "1");
     Assert.Equal(1, PlayerPrefs.GetInt("SpecialBall"));
+    Assert.Equal(1, scene.buttonPause.specialBallNumber);
     Assert.False(l.ballBuyMenu.activeSelf);
     Assert.False(l.PauseMenu.activeSelf);
     Assert.True(l.Pitcher.activeSelf);
@@ -98,6 +109,27 @@ public class ButtonListenerTests {
     Assert.False(l.SB_ITEM_OK.activeSelf);
     Assert.False(l.ballBuyMenu.activeSelf);
     Assert.Equal(1, Time.timeScale);
+  }
+
+  [Fact]
+  public void PurchaseUnlocksTheBallOnlyWhenTheMuffinsPayItsCataloguePrice() {
+    Scene scene = Play(Scene.Load("Game"), "1", "SB_BUY_BTN", "SB_YES_BTN");
+    ButtonListener l = scene.listener;
+    Assert.True(l.Buy_Failure_WINDOW.activeSelf);
+    Assert.Equal(0, PlayerPrefs.GetInt("SuperBallUnlock"));
+    Assert.True(l.lockIcon_SB.activeSelf);
+
+    Play(scene, "Close_BTN");
+    StoreInventory.GiveItem(MuffinRushAssets.MUFFIN_CURRENCY_ITEM_ID, 5);
+    Play(scene, "1", "SB_BUY_BTN", "SB_YES_BTN");
+    Assert.True(l.Buy_Success_WINDOW.activeSelf);
+    Assert.False(l.Buy_Failure_WINDOW.activeSelf);
+    Assert.Equal(1, PlayerPrefs.GetInt("SuperBallUnlock"));
+    Assert.Equal(1, PlayerPrefs.GetInt("SpecialBall"));
+    Assert.False(l.lockIcon_SB.activeSelf);
+
+    Play(scene, "SB_YES_BTN");
+    Assert.True(l.Buy_Failure_WINDOW.activeSelf);
   }
 
   [Fact]
