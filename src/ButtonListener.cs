@@ -438,13 +438,11 @@ public class ButtonListener : MonoBehaviour {
       }
     }
 		
-    // This branch hides the hard mark even though it is the selected mode, unlike the easy and
-    // normal branches, which show their marks.
     if (d == 3) {
       if (hardSelectedMark == null) {
         //Do nothing
       }else {
-        hardSelectedMark.gameObject.SetActive(false);
+        hardSelectedMark.gameObject.SetActive(true);
       }
       // The main menu keeps the plain pitcher on hard, while other scenes show only hardPitcher.
       if (Pitcher == null) {
@@ -1242,12 +1240,13 @@ public class ButtonListener : MonoBehaviour {
   }
  	
 	public void BtAction() {
-    // The back key closes both menus and restores the pitcher, but it does not reset
-    // Time.timeScale the way the Close and Resume buttons do.
+    // The back key closes both menus, restores the pitcher and resets Time.timeScale the way the
+    // Close and Resume buttons do.
     if (Input.GetKeyUp(KeyCode.Escape)) {
       pitcherTrue();
       ballBuyMenu.gameObject.SetActive(false);
       PauseMenu.gameObject.SetActive(false);
+      Time.timeScale = 1;
     }
 
     // An empty name means no click is pending this frame, so nothing below runs. The Escape

@@ -168,6 +168,11 @@ public class ButtonListenerTests {
     menu.listener.Pitcher.SetActive(false);
     menu.Start();
     Assert.True(menu.listener.Pitcher.activeSelf);
+
+    Scene marked = new Scene("Game");
+    marked.listener.hardSelectedMark.SetActive(false);
+    marked.Start();
+    Assert.True(marked.listener.hardSelectedMark.activeSelf);
   }
 
   [Fact]
@@ -194,14 +199,13 @@ public class ButtonListenerTests {
   }
 
   [Fact]
-  public void BackKeyClosesTheMenusAndBringsThePitcherBack() {
-    Scene scene = Play(Scene.Load("Game"), "1");
+  public void BackKeyClosesTheMenusBringsThePitcherBackAndResumes() {
+    Scene scene = Play(Scene.Load("Game"), "1", "NGUIPauseBtn", "Escape");
     ButtonListener l = scene.listener;
-    l.Pitcher.SetActive(false);
-    Play(scene, "Escape");
     Assert.False(l.ballBuyMenu.activeSelf);
     Assert.False(l.PauseMenu.activeSelf);
     Assert.True(l.Pitcher.activeSelf);
+    Assert.Equal(1, Time.timeScale);
   }
 
   [Fact]
