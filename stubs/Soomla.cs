@@ -128,13 +128,14 @@ namespace Soomla.Store {
 
     /// <summary>
     /// Pays the item's price and adds one of it. A price in a virtual item is taken from that
-    /// item's balance, or refused with InsufficientFundsException when the balance is too small.
+    /// item's balance; InsufficientFundsException refuses it when the balance is too small, and
+    /// refuses every real-money price, which this stand-in always answers unpaid.
     /// </summary>
     public static void BuyItem(string itemId) {
       PurchaseWithVirtualItem price = SoomlaStore.items[itemId].PurchaseType as PurchaseWithVirtualItem;
       if (price == null) {
         Console.WriteLine("market purchase of " + itemId + " unpaid");
-        return;
+        throw new InsufficientFundsException(itemId);
       }
       if (PlayerPrefs.GetInt(BALANCE_KEY + price.TargetItemId) < price.Amount) {
         throw new InsufficientFundsException(price.TargetItemId);
