@@ -970,6 +970,8 @@ public class ButtonListener : MonoBehaviour {
       }else{
         hardPitcher.gameObject.SetActive(false);
       }
+    }else if (PlayerPrefs.GetInt("difficulty") == 1 && easyPitcher != null) {
+      easyPitcher.gameObject.SetActive(false);
     }else {
       Pitcher.gameObject.SetActive(false);
     }
@@ -982,6 +984,8 @@ public class ButtonListener : MonoBehaviour {
       }else {
         hardPitcher.gameObject.SetActive(true);
       }
+    }else if (PlayerPrefs.GetInt("difficulty") == 1 && easyPitcher != null) {
+      easyPitcher.gameObject.SetActive(true);
     }else {
       Pitcher.gameObject.SetActive(true);
     }

@@ -222,5 +222,13 @@ public class ButtonListenerTests {
     Assert.False(l.Pitcher.activeSelf);
     l.gameObject.SendMessage("soomlaWindowClose");
     Assert.True(l.Pitcher.activeSelf);
+
+    PlayerPrefs.SetInt("difficulty", 1);
+    l = Scene.Load("Game").listener;
+    l.gameObject.SendMessage("soomlaWindowOpen");
+    Assert.False(l.easyPitcher.activeSelf);
+    l.gameObject.SendMessage("soomlaWindowClose");
+    Assert.True(l.easyPitcher.activeSelf);
+    Assert.False(l.Pitcher.activeSelf);
   }
 }
