@@ -50,7 +50,7 @@ namespace Soomla.Store.Example
 		public static VirtualCurrency MUFFIN_CURRENCY = new VirtualCurrency(
 			"Muffins",                                          // Name
 			"",                                                 // Description
-			"currency_muffin"                                   // Item ID
+			MUFFIN_CURRENCY_ITEM_ID                             // Item ID
 		);
 		
 		/** Virtual Currency Packs **/
@@ -60,7 +60,7 @@ namespace Soomla.Store.Example
 			"This is 1000 Coins.",          					// Description
 			"muffins_1000",                                      // Item ID
 			1000,                                               // Number of currencies in the pack
-			"currency_muffin",                                  // the currency associated with this pack
+			MUFFIN_CURRENCY_ITEM_ID,                            // the currency associated with this pack
 			new PurchaseWithMarket(TENMUFF_PACK_PRODUCT_ID, 0.99) // Purchase type and price
 		);
 		
@@ -73,21 +73,20 @@ namespace Soomla.Store.Example
 			"This is 6000 Coins.",                    			// Description
 			"muffins_6000",                                      // Item ID
 			6000,                                               // Number of currencies in the pack
-			"currency_muffin",                                  // the currency associated with this pack
+			MUFFIN_CURRENCY_ITEM_ID,                            // the currency associated with this pack
 			new PurchaseWithMarket(FIFTYMUFF_PACK_PRODUCT_ID, 4.99) // Purchase type and price
 		);
 		
 		/// <summary>
-		/// Packs and goods name their currency by the literal "currency_muffin", which has to stay
-		/// equal to MUFFIN_CURRENCY_ITEM_ID and MUFFIN_CURRENCY's item ID so they point at the one
-		/// currency in GetCurrencies.
+		/// Packs and goods name their currency by MUFFIN_CURRENCY_ITEM_ID, MUFFIN_CURRENCY's item ID,
+		/// so they point at the one currency in GetCurrencies.
 		/// </summary>
 		public static VirtualCurrencyPack HUNDMUFF_PACK = new VirtualCurrencyPack(
 			"13000 Coins",                                        // Name
 			"This is 13000 Coins.",               				// Description
 			"muffins_13000",                                      // Item ID
 			13000,                                               // Number of currencies in the pack
-			"currency_muffin",                                  // the currency associated with this pack
+			MUFFIN_CURRENCY_ITEM_ID,                            // the currency associated with this pack
 			new PurchaseWithMarket(HUNDMUFF_PACK_PRODUCT_ID, 9.99) // Purchase type and price
 		);
 		
@@ -96,7 +95,7 @@ namespace Soomla.Store.Example
 			"This is 55000 Coins.",                               // Description
 			"muffins_55000",                                      // Item ID
 			55000,                                               // Number of currencies in the pack
-			"currency_muffin",                                  // the currency associated with this pack
+			MUFFIN_CURRENCY_ITEM_ID,                            // the currency associated with this pack
 			new PurchaseWithMarket(FOURHUNDMUFF_PACK_PRODUCT_ID, 39.99) // Purchase type and price
 		);
 		
@@ -109,7 +108,7 @@ namespace Soomla.Store.Example
 			"This is 150000 Coins.",                              // Description
 			"muffins_150000",                                      // Item ID
 			150000,                                               // Number of currencies in the pack
-			"currency_muffin",                                  // the currency associated with this pack
+			MUFFIN_CURRENCY_ITEM_ID,                            // the currency associated with this pack
 			new PurchaseWithMarket(THOUSANDMUFF_PACK_PRODUCT_ID, 99.99) // Purchase type and price
 		);
 
@@ -120,7 +119,7 @@ namespace Soomla.Store.Example
 			"Super Ball",                                 			// Name
 			"This item is 1 Super Ball.",          		// Description
 			SUPERBALL_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 5) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 5) // Purchase type and price
 		);
 
 		/// <summary>
@@ -131,28 +130,28 @@ namespace Soomla.Store.Example
 			"Iron Ball",                                 			// Name
 			"This item is 1 Iron Ball.",          		// Description
 			IRONBALL_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 10) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 10) // Purchase type and price
 		);
 
 		public static VirtualGood SOCCERBALL_GOOD = new SingleUseVG(
 			"Soccer Ball",                                 			// Name
 			"This item is 1 Soccer Ball.",          		// Description
 			SOCCERBALL_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 10) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 10) // Purchase type and price
 		);
         
         public static VirtualGood BOMBBALL_GOOD = new SingleUseVG(
 			"Bomb Ball",                                 			// Name
 			"This item is 1 Bomb Ball.",          		// Description
 			BOMBBALL_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 15) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 15) // Purchase type and price
 		);
         
         public static VirtualGood GRENADEBALL_GOOD = new SingleUseVG(
 			"Grenade Ball",                                 			// Name
 			"This item is 1 Grenade Ball.",          		// Description
 			GRENADEBALL_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 15) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 15) // Purchase type and price
 		);
         
         /// <summary>
@@ -162,21 +161,21 @@ namespace Soomla.Store.Example
 			"Knuckle Ball",                                 			// Name
 			"This item is 1 Knuckle Ball.",          		// Description
 			KNUCKLEBALL_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 1) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 1) // Purchase type and price
 		);
         
         public static VirtualGood MINIROCKET_GOOD = new SingleUseVG(
 			"Mini-Rocket",                                 			// Name
 			"This item is 1 Mini-Rocket.",          		// Description
 			MINIROCKET_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 20) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 20) // Purchase type and price
 		);
         
         public static VirtualGood BIGROCKET_GOOD = new SingleUseVG(
 			"Big-Rocket",                                 			// Name
 			"This item is 1 Big-Rocket.",          		// Description
 			BIGROCKET_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 20) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 20) // Purchase type and price
 		);
         
         /// <summary>
@@ -186,14 +185,14 @@ namespace Soomla.Store.Example
 			"NaparmX",                                 			// Name
 			"This item is 1 NaparmX.",          		// Description
 			NAPARMX_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 100) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 100) // Purchase type and price
 		);
         
         public static VirtualGood LAZERBALL_GOOD = new SingleUseVG(
 			"Laser beam",                                 			// Name
 			"This item is 1 Laser beam.",          		// Description
 			LAZERBALL_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 10) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 10) // Purchase type and price
 		);
         
         /// <summary>
@@ -203,28 +202,28 @@ namespace Soomla.Store.Example
 			"BB-Shotgun",                                 			// Name
 			"This item is 1 BB-Shotgun.",          		// Description
 			BSHOT_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 50) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 50) // Purchase type and price
 		);
         
         public static VirtualGood ISHOT_GOOD = new SingleUseVG(
 			"IB-Shotgun",                                 			// Name
 			"This item is 1 IB-Shotgun.",          		// Description
 			ISHOT_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 80) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 80) // Purchase type and price
 		);
         
         public static VirtualGood SSHOT_GOOD = new SingleUseVG(
 			"SB-Shotgun",                                 			// Name
 			"This item is 1 SB-Shotgun.",          		// Description
 			SSHOT_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 80) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 80) // Purchase type and price
 		);
         
         public static VirtualGood GSHOT_GOOD = new SingleUseVG(
 			"GB-Shotgun",                                 			// Name
 			"This item is 1 GB-Shotgun.",          		// Description
 			GSHOT_ITEM_ID,                            			// Item ID
-		    new PurchaseWithVirtualItem("currency_muffin", 90) // Purchase type and price
+		    new PurchaseWithVirtualItem(MUFFIN_CURRENCY_ITEM_ID, 90) // Purchase type and price
 		);
 
 		
